@@ -1,0 +1,68 @@
+using System;
+using System.Windows.Forms;
+using System.Data.OleDb;
+using Excel = Microsoft.Office.Interop.Excel;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace WindowsApplication1
+{
+    public partial class Form1 : Form
+    {
+        // تعريفات الاكسيل
+        Excel.Application xlapp;
+        Excel.Workbook xlworkbook;
+        Excel.Worksheet xlworksheet;
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+
+            xlapp = new Excel.Application();
+            xlworkbook = xlapp.Workbooks.Open(@"d:\test.xlsx");
+            xlworksheet = (Excel.Worksheet)xlworkbook.Worksheets["sheet1"];
+            xlapp.Visible = false;
+        }
+
+        public Form1()
+        {
+            // Load fires when the form is first shown, after the constructor, so the Excel fields
+            // are set before any button can be clicked.
+            Load += Form1_Load;
+            InitializeComponent();
+        }
+
+        private void Button2_Click(object sender, EventArgs e)
+        {
+            xlapp.Visible = true;
+        }
+
+        private void Button3_Click(object sender, EventArgs e)
+        {
+            xlapp.Visible = false;
+        }
+
+        private void Button4_Click(object sender, EventArgs e)
+        {
+            xlworkbook.Save();
+        }
+
+        private void Button5_Click(object sender, EventArgs e)
+        {
+            // Saving first leaves Close nothing unsaved to prompt about.
+            xlworkbook.Save();
+            xlworkbook.Close();
+            xlapp.Quit();
+            // The fields stay null afterwards, so Button2 to Button5 work only between Form1_Load
+            // and this click.
+            xlapp = null;
+            xlworkbook = null;
+            xlworksheet = null;
+            Interaction.MsgBox("تم الاغلاق", Constants.vbOKOnly);
+        }
+
+        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ProjectData.EndApp();
+        }
+    }
+}
