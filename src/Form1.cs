@@ -31,6 +31,15 @@ namespace WindowsApplication1
             InitializeComponent();
         }
 
+        private void Button1_Click(object sender, EventArgs e)
+        {
+            // The first empty row below the rows already there; row 1 holds the headings.
+            int row = xlworksheet.UsedRange.Rows.Count + 1;
+            xlworksheet.Cells[row, 1] = TextBox1.Text;
+            xlworksheet.Cells[row, 2] = TextBox2.Text;
+            xlworksheet.Cells[row, 3] = TextBox3.Text;
+        }
+
         private void Button2_Click(object sender, EventArgs e)
         {
             xlapp.Visible = true;
