@@ -61,11 +61,11 @@ namespace WindowsApplication1
             xlworkbook.Save();
             xlworkbook.Close();
             xlapp.Quit();
-            // The fields stay null afterwards, so Button2 to Button5 work only between Form1_Load
-            // and this click.
+            // The fields stay null afterwards, so the buttons that use them are turned off.
             xlapp = null;
             xlworkbook = null;
             xlworksheet = null;
+            Button1.Enabled = Button2.Enabled = Button3.Enabled = Button4.Enabled = Button5.Enabled = false;
             Interaction.MsgBox("تم الاغلاق", Constants.vbOKOnly);
         }
 

@@ -118,6 +118,10 @@ public class Form1Tests : IDisposable
         Assert.Null(Field<Excel.Application>("xlapp"));
         Assert.Null(Field<Excel.Workbook>("xlworkbook"));
         Assert.Equal("أحمد", Reopen().Cell(2, 1).GetString());
+        // With Excel closed, the buttons no longer reach it.
+        form.Button1.PerformClick();
+        form.Button2.PerformClick();
+        form.Button4.PerformClick();
     }
 
     private static string[] Row(IXLWorksheet sheet, int row)
