@@ -28,6 +28,7 @@ namespace WindowsApplication1
             // Load fires when the form is first shown, after the constructor, so the Excel fields
             // are set before any button can be clicked.
             Load += Form1_Load;
+            FormClosed += Form1_FormClosed;
             InitializeComponent();
         }
 
@@ -69,8 +70,24 @@ namespace WindowsApplication1
             Interaction.MsgBox("تم الاغلاق", Constants.vbOKOnly);
         }
 
+        // Unless Button5 has already closed Excel, close the workbook without saving, as exiting
+        // always left unsaved entries, and quit Excel.
+        private void Form1_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            if (xlapp != null)
+            {
+                xlworkbook.Close(false);
+                xlapp.Quit();
+                xlapp = null;
+                xlworkbook = null;
+                xlworksheet = null;
+            }
+        }
+
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // EndApp ends the process without closing the form, so closing it first quits Excel.
+            Close();
             ProjectData.EndApp();
         }
     }

@@ -124,6 +124,14 @@ public class Form1Tests : IDisposable
         form.Button4.PerformClick();
     }
 
+    [Fact]
+    public void ClosingTheFormQuitsExcel()
+    {
+        form.Close();
+
+        Assert.Null(Field<Excel.Application>("xlapp"));
+    }
+
     private static string[] Row(IXLWorksheet sheet, int row)
     {
         return Enumerable.Range(1, 3).Select(column => sheet.Cell(row, column).GetString()).ToArray();

@@ -43,7 +43,8 @@ namespace Microsoft.Office.Interop.Excel
             workbook.Save();
         }
 
-        public void Close()
+        // Closing leaves unsaved changes unsaved: Form1 saves first, or passes SaveChanges false.
+        public void Close(object SaveChanges = null)
         {
             workbook.Dispose();
         }
