@@ -47,9 +47,7 @@ namespace WindowsApplication1.My
                 // AutoSaveSettings twice.
                 if ((addedHandler == false))
                 {
-                    object obj = addedHandlerLockObject;
-                    ObjectFlowControl.CheckForSyncLockOnValueType(obj);
-                    lock (obj)
+                    lock (addedHandlerLockObject)
                     {
                         if ((addedHandler == false))
                         {
